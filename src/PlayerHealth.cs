@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class PlayerHealth : MonoBehaviour {
+	public int health;
+
+	public void AddHealth (int amount) {
+		health += amount;
+	}
+}
